@@ -1,5 +1,5 @@
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using KoloryWPF.ViewModel;
+using KoloryWPF.ModelWidoku;
 
 namespace KoloryWPF.TestyJednostkowe
 {
@@ -9,9 +9,12 @@ namespace KoloryWPF.TestyJednostkowe
         [TestMethod]
         public void TestCzegoś()
         {
-            // Passes whenever the parameterless constructor does not throw, since nothing is
-            // asserted.
-            Kolor kolor = new Kolor();
+            // A new view model holds the colour read from the settings: their default values
+            // 255, 165 and 0, each in its own place.
+            EdycjaKoloru3 kolor = new EdycjaKoloru3();
+            Assert.AreEqual((byte)255, kolor.Kolor.R);
+            Assert.AreEqual((byte)165, kolor.Kolor.G);
+            Assert.AreEqual((byte)0, kolor.Kolor.B);
         }
     }
 }
